@@ -3,7 +3,6 @@ using System.Resources;
 using System.Windows.Forms;
 using System.Xml;
 using DXCTPlugin;
-using IdentifierChangerUI;
 using Xunit;
 
 namespace IdentifierChangerUI.Tests
