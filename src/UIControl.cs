@@ -625,7 +625,8 @@ namespace IdentifierChangerUI
                 {
                     Version version = new Version(textBoxDriverVersion.Text);
                     int hi = (version.Major << 16) | version.Minor;
-                    int lo = (version.Build << 16) | version.Revision;
+                    // A missing build or revision part (-1) is stored as 0.
+                    int lo = (Math.Max(version.Build, 0) << 16) | Math.Max(version.Revision, 0);
                     root.SetAttribute("Version", hi.ToString() + '_' + lo.ToString());
                 }
                 catch { }

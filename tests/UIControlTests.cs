@@ -83,6 +83,8 @@ namespace IdentifierChangerUI.Tests
 			Assert.Equal("6699", root.GetAttribute("DeviceId"));
 			Assert.Equal("65538_196612", root.GetAttribute("Version"));
 			Assert.False(root.HasAttribute("Driver"));
+			Box(editor, "textBoxDriverVersion").Text = "1.2.3";
+			Assert.Equal("65538_196608", Written(editor).GetAttribute("Version"));
 		}
 
 		[Fact]
