@@ -565,11 +565,11 @@ namespace IdentifierChangerUI
                         int index = driverVersion.IndexOf('_');
                         if (index != -1)
                         {
-                            Int32 k = Convert.ToInt32(driverVersion.Substring(0, index));
-                            Int32 l = Convert.ToInt32(driverVersion.Substring(index + 1));
+                            Int32 hi = Convert.ToInt32(driverVersion.Substring(0, index));
+                            Int32 lo = Convert.ToInt32(driverVersion.Substring(index + 1));
                             // This reverses the packing in GetXmlConfig: 65538_196612 gives
                             // 1.2.3.4.
-                            textBoxDriverVersion.Text = ((k >> 16)).ToString() + "." + (k & 0xFFFF).ToString() + "." + ((l >> 16) & 0xFFFF).ToString() + "." + (l & 0xFFFF).ToString();
+                            textBoxDriverVersion.Text = (hi >> 16).ToString() + "." + (hi & 0xFFFF).ToString() + "." + ((lo >> 16) & 0xFFFF).ToString() + "." + (lo & 0xFFFF).ToString();
                         }
                     }
                     catch
