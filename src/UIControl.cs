@@ -589,13 +589,12 @@ namespace IdentifierChangerUI
         /// </summary>
         protected string GetHexID(XmlElement root, string name)
         {
-            string strHex = root.GetAttribute(name);
-            if (strHex.Length == 0)
+            string strDecimal = root.GetAttribute(name);
+            if (strDecimal.Length == 0)
                 return string.Empty;
             try
             {
-                UInt32 result = Convert.ToUInt32(strHex);
-                return result.ToString("X");
+                return Convert.ToUInt32(strDecimal).ToString("X");
             }
             catch
             { }
